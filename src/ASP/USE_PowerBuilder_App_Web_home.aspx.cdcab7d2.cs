@@ -13,7 +13,6 @@ namespace ASP {
     using Microsoft.Web.UI.Controls;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class home_aspx : global::Home, System.Web.IHttpHandler {
         
         /// <summary>
