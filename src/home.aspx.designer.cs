@@ -73,7 +73,11 @@ public partial class Home {
 
     protected global::System.Web.UI.WebControls.LinkButton Finance;
 
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
     protected global::System.Web.UI.WebControls.LinkButton Guards;
+
+    protected global::System.Web.UI.WebControls.LinkButton HR;
 
     protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
 

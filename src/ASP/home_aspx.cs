@@ -347,7 +347,7 @@ namespace ASP
             link.Font.Underline = false;
             link.Width = Unit.Pixel(138);
             link.Text = "Job Seeker Registration";
-            // Clicking posts back and runs lnkCanReg_Click, which redirects to candidatereg.aspx.
+            // Clicking posts back and runs lnkCanReg_Click, which redirects to CandidateReg.aspx.
             link.Click += new EventHandler(lnkCanReg_Click);
             return link;
         }
@@ -363,7 +363,7 @@ namespace ASP
             link.Font.Underline = false;
             link.Width = Unit.Pixel(128);
             link.Text = "Company Registration";
-            // Runs lnkComReg_Click, which redirects to companyreg.aspx.
+            // Runs lnkComReg_Click, which redirects to CompanyReg.aspx.
             link.Click += new EventHandler(lnkComReg_Click);
             return link;
         }
@@ -379,7 +379,7 @@ namespace ASP
             link.Font.Underline = false;
             link.Width = Unit.Pixel(104);
             link.Text = "Job Seeker Login";
-            // Runs lnkCanLogin_Click, which redirects to jobseekerlogin.aspx.
+            // Runs lnkCanLogin_Click, which shows the job seeker login panel.
             link.Click += new EventHandler(lnkCanLogin_Click);
             return link;
         }
@@ -395,7 +395,7 @@ namespace ASP
             link.Font.Underline = false;
             link.Width = Unit.Pixel(91);
             link.Text = "Company Login";
-            // Runs lnkComLogin_Click, which redirects to employerlogin.aspx.
+            // Runs lnkComLogin_Click, which shows the company login panel.
             link.Click += new EventHandler(lnkComLogin_Click);
             return link;
         }

@@ -909,10 +909,17 @@ namespace ASP {
         }
         
         /// <summary>
-        /// drMaxSalary's items, read as Session["MaxSal"]: the heading, then yearly salaries in lakhs.
+        /// drMaxSalary's items, read as Session["MaxSal"].
         /// </summary>
         private void BuildMaxSalaryItems(ListItemCollection items) {
-            items.Add(new ListItem("Max Salary", "0"));
+            AddSalaryItems(items, "Max Salary");
+        }
+
+        /// <summary>
+        /// A salary list's items: the heading, valued "0", then yearly salaries in lakhs.
+        /// </summary>
+        private void AddSalaryItems(ListItemCollection items, string heading) {
+            items.Add(new ListItem(heading, "0"));
             for (int lakh = 1; lakh <= 50; lakh++) {
                 items.Add(new ListItem(lakh.ToString(), lakh.ToString()));
             }
