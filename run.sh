@@ -14,6 +14,7 @@ dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q
 
 run=$(mktemp -d)
 mkdir "$run/tmp"
+chmod 755 "$run" && chmod 777 "$run/tmp"  # nginx workers write request bodies there
 sed -e "s|@PORT@|$PORT|" -e "s|@FCGI_PORT@|$FCGI_PORT|" -e "s|@ROOT@|$PWD/src|" host/nginx.conf > "$run/nginx.conf"
 trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$run"' EXIT
 trap 'exit 0' INT TERM

@@ -77,13 +77,13 @@ public partial class Home {
 
     protected global::System.Web.UI.WebControls.LinkButton Guards;
 
-    protected global::System.Web.UI.WebControls.LinkButton HR;
-
     protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
 
     protected global::System.Web.UI.WebControls.HyperLink hl1;
 
     protected global::System.Web.UI.WebControls.LinkButton Hotels;
+
+    protected global::System.Web.UI.WebControls.LinkButton HR;
 
     protected global::System.Web.UI.WebControls.HyperLink HyperLink1;
 
@@ -95,6 +95,8 @@ public partial class Home {
 
     protected global::System.Web.UI.WebControls.Image Image6;
 
+    protected global::System.Web.UI.WebControls.ImageButton Image7;
+
     protected global::System.Web.UI.WebControls.ImageButton ImageButton1;
 
     protected global::System.Web.UI.WebControls.ImageButton ImageButton2;
@@ -102,6 +104,8 @@ public partial class Home {
     protected global::System.Web.UI.WebControls.ImageButton ImageButton3;
 
     protected global::System.Web.UI.WebControls.ImageButton Imagebutton4;
+
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton4;
 
     protected global::System.Web.UI.WebControls.ImageButton ImageButton5;
 
@@ -132,6 +136,24 @@ public partial class Home {
     protected global::System.Web.UI.WebControls.Label lbl_msg;
 
     protected global::System.Web.UI.WebControls.Label lblGlobalDateTime;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton1;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton2;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton3;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton4;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton5;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton6;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton7;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton8;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton9;
 
     protected global::System.Web.UI.WebControls.LinkButton LinkButton10;
 
@@ -167,6 +189,30 @@ public partial class Home {
 
     protected global::System.Web.UI.WebControls.LinkButton LinkButton26;
 
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton27;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton28;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton29;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton30;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton31;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton32;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton33;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton34;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton35;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton36;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton37;
+
+    protected global::System.Web.UI.WebControls.LinkButton LinkButton38;
+
     protected global::System.Web.UI.WebControls.LinkButton LinkButton39;
 
     protected global::System.Web.UI.WebControls.LinkButton LinkButton40;
@@ -175,11 +221,11 @@ public partial class Home {
 
     protected global::System.Web.UI.WebControls.LinkButton LinkButton42;
 
-    protected global::System.Web.UI.WebControls.LinkButton LinkButton9;
-
     protected global::System.Web.UI.WebControls.Literal Literal1;
 
     protected global::System.Web.UI.WebControls.LinkButton lnkAboutOnlineExamination;
+
+    protected global::System.Web.UI.WebControls.LinkButton lnkbtn_frgt_seeker_loginid;
 
     protected global::System.Web.UI.WebControls.LinkButton lnkCanLogin;
 
@@ -188,6 +234,10 @@ public partial class Home {
     protected global::System.Web.UI.WebControls.LinkButton lnkComLogin;
 
     protected global::System.Web.UI.WebControls.LinkButton lnkComReg;
+
+    protected global::System.Web.UI.WebControls.LinkButton lnkE_Campus;
+
+    protected global::System.Web.UI.WebControls.LinkButton lnkForgotApplicationIDS;
 
     protected global::System.Web.UI.WebControls.LinkButton lnkIT;
 

@@ -1460,6 +1460,7 @@ namespace ASP {
             
             #line default
             #line hidden
+            @__ctrl.Add(this.__BuildControl__control702());
         }
         
         /// <summary>

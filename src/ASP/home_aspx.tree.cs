@@ -64,18 +64,25 @@ namespace ASP {
                 this.@__BuildControlDropDownList3(), this.@__BuildControldrMinSalary(), this.BuildMaxSalaryDropDown(),
                 this.@__BuildControlImageButton3());
             AddSection(@__parser, this.@__BuildControlsrchJobID(), this.@__BuildControlImgBtnSearch());
-            AddSection(@__parser, this.@__BuildControllnkCanReg(), this.@__BuildControllnkComReg(),
+            AddSection(@__parser, this.@__BuildControllnkCanReg(), this.@__BuildControllnkComReg(), this.@__BuildControlPostResume(),
                 this.@__BuildControllnkCanLogin(), this.@__BuildControllnkComLogin(), this.@__BuildControltblMsg(),
                 this.@__BuildControlseerkerlogin(), this.@__BuildControlcompanylogin(), this.BuildCanLoginTable(),
                 this.BuildComLoginTable());
             AddSection(@__parser, this.@__BuildControllnkAboutOnlineExamination(), this.@__BuildControltxt_applicationID(),
-                this.@__BuildControltxt_canidate_PWD(), this.@__BuildControlImagebutton4());
+                this.@__BuildControltxt_canidate_PWD(), this.@__BuildControlImagebutton4(), this.@__BuildControllnkForgotApplicationIDS());
             AddSection(@__parser, this.@__BuildControlDiv2(), this.@__BuildControlTABLE1());
             AddSection(@__parser, this.@__BuildControlDLHotJob());
             AddSection(@__parser, this.@__BuildControlDLSkill());
             AddSection(@__parser, this.@__BuildControlProfessionLinks(), this.@__BuildControlDLProfession(),
                 this.@__BuildControltblProfession());
             AddSection(@__parser, this.@__BuildControldrdcity(), this.@__BuildControlImageButton6(), this.@__BuildControlImage4(),
+                this.@__BuildControlLinkButton1(), this.@__BuildControlLinkButton2(), this.@__BuildControlLinkButton3(),
+                this.@__BuildControlLinkButton4(), this.@__BuildControlLinkButton5(), this.@__BuildControlLinkButton6(),
+                this.@__BuildControlLinkButton7(), this.@__BuildControlLinkButton8(), this.@__BuildControlLinkButton27(),
+                this.@__BuildControlLinkButton28(), this.@__BuildControlLinkButton29(), this.@__BuildControlLinkButton30(),
+                this.@__BuildControlLinkButton31(), this.@__BuildControlLinkButton32(), this.@__BuildControlLinkButton33(),
+                this.@__BuildControlLinkButton34(), this.@__BuildControlLinkButton35(), this.@__BuildControlLinkButton36(),
+                this.@__BuildControlLinkButton37(), this.@__BuildControlLinkButton38(),
                 this.@__BuildControlLinkButton9(), this.@__BuildControlLinkButton10(), this.@__BuildControlLinkButton11(),
                 this.@__BuildControlLinkButton12(), this.@__BuildControlLinkButton13(), this.@__BuildControlLinkButton14(),
                 this.@__BuildControlLinkButton15(), this.@__BuildControlLinkButton16(), this.@__BuildControlLinkButton17(),
@@ -85,7 +92,8 @@ namespace ASP {
                 this.@__BuildControlLinkButton39(), this.@__BuildControlLinkButton40(), this.@__BuildControlUSAState(),
                 this.@__BuildControlImageButton5());
             AddSection(@__parser, this.@__BuildControlDataList_Best_place());
-            AddSection(@__parser, this.BuildHospitalButton(), this.BuildMatrimonyButton(), this.BuildProjectButton());
+            AddSection(@__parser, this.BuildHospitalButton(), this.BuildMatrimonyButton(), this.BuildProjectButton(),
+                this.BuildHotelButton(), this.@__BuildControllnkE_Campus());
             return @__ctrl;
         }
 
