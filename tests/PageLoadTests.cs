@@ -45,4 +45,21 @@ public class PageLoadTests
         Assert.Equal(2L, site.Scalar("select ScheduledExam from Exam_SlotTImeDetails where SlotNo='T1'"));
         Assert.Equal(0L, site.Scalar("select SlotStatus from Exam_SlotWiseExamDetails where ExamID='EX2'"));
     }
+
+    [Fact]
+    public void DatabaseErrorShowsInLabel2()
+    {
+        site.Seed("drop table tblSkill");
+        try
+        {
+            Page page = new Browser().Get();
+
+            Assert.True(page.Shows("Label2"));
+            Assert.Contains("no such table: tblSkill", page.Html);
+        }
+        finally
+        {
+            site.Scalar("create table tblSkill (SkillID int primary key, SkillName varchar(50), Profession varchar(100))");
+        }
+    }
 }

@@ -109,7 +109,17 @@ public sealed class Page
     public HttpStatusCode Status;
     public string Location;
     public string Html;
+    public string Raw;
     public Dictionary<string, string> Fields = new Dictionary<string, string>();
+
+    /// <summary>The postback target of the link that shows the text.</summary>
+    public string LinkTo(string text)
+    {
+        Match link = Regex.Match(Raw, "__doPostBack\\(&#39;([^&]+)&#39;,&#39;&#39;\\)\"(?:[^>\"]|\"[^\"]*\")*>\\s*("
+            + Regex.Escape(text) + "|" + Regex.Escape(WebUtility.HtmlEncode(text)) + ")\\s*</a>");
+        Assert.True(link.Success, "no link " + text);
+        return link.Groups[1].Value;
+    }
 
     public bool Shows(string id)
     {
@@ -125,6 +135,12 @@ public sealed class Browser
     public Page Get()
     {
         return Read(client.GetAsync(Site.Url).GetAwaiter().GetResult());
+    }
+
+    /// <summary>A click on the link that shows the text.</summary>
+    public Page Follow(Page page, string text, params (string Name, string Value)[] changes)
+    {
+        return PostBack(page, page.LinkTo(text), changes);
     }
 
     /// <summary>A link button's or a list's postback, as __doPostBack sends it.</summary>
@@ -156,9 +172,10 @@ public sealed class Browser
         {
             Status = response.StatusCode,
             Location = response.Headers.Location?.ToString(),
-            Html = WebUtility.HtmlDecode(response.Content.ReadAsStringAsync().GetAwaiter().GetResult())
+            Raw = response.Content.ReadAsStringAsync().GetAwaiter().GetResult()
         };
-        string html = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+        string html = page.Raw;
+        page.Html = WebUtility.HtmlDecode(html);
         foreach (Match input in Regex.Matches(html, "<input ([^>]*)>"))
         {
             string type = Attribute(input.Value, "type");

@@ -453,7 +453,7 @@ public partial class home_aspx : Home, System.Web.IHttpHandler {
         @__ctrl = new System.Web.UI.WebControls.LinkButton();
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this);
-        @__ctrl.ID = "lnkAltExamID";
+        @__ctrl.ID = "lnkExamID";
         @__ctrl.CssClass = "font";
         @__ctrl.Font.Names = new string[1] {
                 "Verdana"};
@@ -533,7 +533,7 @@ public partial class home_aspx : Home, System.Web.IHttpHandler {
         System.Web.UI.WebControls.LinkButton @__ctrl = ((System.Web.UI.WebControls.LinkButton)(sender));
         System.Web.UI.WebControls.DataListItem Container = ((System.Web.UI.WebControls.DataListItem)(@__ctrl.BindingContainer));
         // The started-exams link also binds field "A". Renaming that column in the query breaks
-        // both this list and the one using lnkAltExamID.
+        // both this list and its alternating template.
         string text = System.Convert.ToString(this.Eval("A"), System.Globalization.CultureInfo.CurrentCulture);
         @__ctrl.Text = text;
         string text1 = System.Convert.ToString(this.Eval("A"), System.Globalization.CultureInfo.CurrentCulture);
