@@ -56,6 +56,30 @@ function Llogin() {
     return required("txt_applicationID", "Please enter your Application ID") && required("txt_canidate_PWD", "Please enter your Password");
 }
 
+// ImageButton6 and ImageButton5: the city and the state searches, which need a choice.
+function SearchByCity() {
+    return chosen("drdcity", "Please Select City");
+}
+
+function SearchByUSAState() {
+    return chosen("USAState", "Please Select State");
+}
+
+function chosen(id, message) {
+    var list = document.getElementById(id);
+    if (list && list.selectedIndex === 0) {
+        alert(message);
+        list.focus();
+        return false;
+    }
+    return true;
+}
+
+// TABLE1's click.
+function TABLE1_onclick() {
+    return true;
+}
+
 // Shows text in a box beside the element, until the mouse leaves the element.
 function showhint(text, element, event, width) {
     var hint = document.getElementById("hintbox");
