@@ -15,6 +15,7 @@ public class SearchTests
             "insert into tblSkill values (1,'Java','IT - Hardware')",
             "insert into tblSkill values (2,'C#','IT - Hardware')",
             "insert into tblSkill values (3,'Audit','Banking')",
+            "insert into tblSkill values (4,'Triage','Nursing')",
             "insert into JobCategory values ('Nursing')");
     }
 
@@ -34,7 +35,7 @@ public class SearchTests
     }
 
     [Fact]
-    public void OtherProfessionShowsTheCategoryList()
+    public void OtherProfessionShowsTheCategoriesWhoseSkillsFollowTheChoice()
     {
         Browser browser = new Browser();
         Page page = browser.PostBack(browser.Get(), "DropDownList4", ("DropDownList4", "35"));
@@ -42,6 +43,11 @@ public class SearchTests
         Assert.False(page.Shows("DropDownList4"));
         Assert.Contains("<option value=\"Nursing\">Nursing</option>", page.Raw);
         Assert.Contains("<option value=\"Other\">Other</option>", page.Raw);
+
+        Page skills = browser.PostBack(page, "drProfession1", ("drProfession1", "Nursing"));
+
+        Assert.Contains("<option value=\"Triage\">Triage</option>", skills.Raw);
+        Assert.EndsWith("/SearchResult.aspx", browser.Click(skills, "ImageButton3", ("DropDownList1", "Triage")).Location);
     }
 
     [Fact]

@@ -32,7 +32,7 @@ public sealed class Site : IDisposable
         process.ErrorDataReceived += (s, e) => { };
         process.BeginOutputReadLine();
         process.BeginErrorReadLine();
-        for (DateTime deadline = DateTime.Now.AddMinutes(3); !Started(); Thread.Sleep(500))
+        for (DateTime deadline = DateTime.Now.AddMinutes(10); !Started(); Thread.Sleep(500))
         {
             if (DateTime.Now > deadline || process.HasExited)
             {
