@@ -83,7 +83,7 @@ public class LoginTests
 
         Assert.EndsWith("/SeekerAccount.aspx", result.Location);
         Assert.Equal(4L, site.Scalar("select TotalLogin from JobLogin where ID='JS100'"));
-        Assert.StartsWith(DateTime.UtcNow.ToString("yyyy-MM-dd"), (string)site.Scalar("select LastLoginTime from JobLogin where ID='JS100'"));
+        Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), (string)site.Scalar("select LastLoginTime from JobLogin where ID='JS100'"));
     }
 
     [Theory]
