@@ -313,11 +313,13 @@ namespace SqlServerStandIn
                 rows.Add(row);
             }
             byte[] types = new byte[reader.FieldCount];
+            bool[] fitsInt = new bool[reader.FieldCount];
             reply.Byte(0x81);
             reply.UShort((ushort)types.Length);
             for (int i = 0; i < types.Length; i++)
             {
                 types[i] = ColumnType(reader.GetDataTypeName(i), rows, i);
+                fitsInt[i] = FitsInt(rows, i);
                 reply.Int(0);
                 reply.UShort(0x0001);
                 reply.Byte(types[i]);
@@ -328,7 +330,7 @@ namespace SqlServerStandIn
                 }
                 else
                 {
-                    reply.Byte(types[i] == IntN && !FitsInt(rows, i) ? (byte)8 : (byte)(types[i] == IntN ? 4 : 8));
+                    reply.Byte(types[i] == IntN && fitsInt[i] ? (byte)4 : (byte)8);
                 }
                 reply.BVarChar(reader.GetName(i));
             }
@@ -337,7 +339,7 @@ namespace SqlServerStandIn
                 reply.Byte(0xD1);
                 for (int i = 0; i < types.Length; i++)
                 {
-                    WriteValue(reply, types[i], FitsInt(rows, i), row[i]);
+                    WriteValue(reply, types[i], fitsInt[i], row[i]);
                 }
             }
             return rows.Count;
