@@ -1328,6 +1328,10 @@ public partial class Home : System.Web.UI.Page
     {
         Response.Redirect("SearchResult.aspx?Prof=" + e.CommandName + "&mode=ProfSearch");
     }
+    protected void Content_Command(object sender, CommandEventArgs e)
+    {
+        Response.Redirect("SearchResult.aspx?Prof=" + e.CommandName + "&mode=ProfSearch");
+    }
     protected void CorporatePlanning_Command(object sender, CommandEventArgs e)
     {
         Response.Redirect("SearchResult.aspx?Prof=" + e.CommandName + "&mode=ProfSearch");
@@ -1527,6 +1531,10 @@ public partial class Home : System.Web.UI.Page
     protected void ImageButton_sLogin(object sender, ImageClickEventArgs e)
     {
         Seekers_Login(txts_id.Text, txts_password.Text);
+    }
+    protected void ImageButton_canLogin(object sender, ImageClickEventArgs e)
+    {
+        Seekers_Login(txtUID.Text, txtPWD.Text);
     }
     protected void ImageButton_cLogin(object sender, ImageClickEventArgs e)
     {

@@ -86,6 +86,16 @@ public class LoginTests
         Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), (string)site.Scalar("select LastLoginTime from JobLogin where ID='JS100'"));
     }
 
+    [Fact]
+    public void CandidateLoginBoxOnFirstLoadLogsTheSeekerIn()
+    {
+        Browser browser = new Browser();
+        Page result = browser.Click(browser.Get(), "ImageButton1", ("txtUID", "JS100"), ("txtPWD", "pw"));
+
+        Assert.EndsWith("/SeekerAccount.aspx", result.Location);
+        Assert.Equal(4L, site.Scalar("select TotalLogin from JobLogin where ID='JS100'"));
+    }
+
     [Theory]
     [InlineData("", "", "Empty Username or Password!!")]
     [InlineData("XY100", "pw", "Invalid User ID!!")]

@@ -98,6 +98,7 @@ public class SearchTests
 
         Assert.EndsWith("/SearchResult.aspx?Prof=IT - Hardware&mode=ProfSearch", browser.Follow(page, "IT - Hardware").Location);
         Assert.EndsWith("/SearchResult.aspx?Prof=HR&mode=ProfSearch", browser.Follow(page, "HR").Location);
+        Assert.EndsWith("/SearchResult.aspx?Prof=Content&mode=ProfSearch", browser.Follow(page, "Content").Location);
     }
 
     [Fact]

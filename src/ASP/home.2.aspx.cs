@@ -558,12 +558,12 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Content";
             __ctrl.CssClass = "font";
-            // This link gets a command name but has no Command handler attached here.
             __ctrl.CommandName = "Content";
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ToolTip = "Content";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Content"));
+            __ctrl.Command += new System.Web.UI.WebControls.CommandEventHandler(this.Content_Command);
             return __ctrl;
         }
         

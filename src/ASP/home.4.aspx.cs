@@ -217,6 +217,7 @@ namespace ASP
             button.Height = new Unit(21d, UnitType.Pixel);
             button.ImageUrl = "~/Button/btn_login.jpg";
             button.Width = new Unit(54d, UnitType.Pixel);
+            button.Click += new ImageClickEventHandler(this.ImageButton_canLogin);
             return button;
         }
 

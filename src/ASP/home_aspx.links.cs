@@ -102,6 +102,7 @@ namespace ASP {
             this.ImageButton4 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ImageButton4";
+            @__ctrl.TemplateControl = this;
             @__ctrl.ImageUrl = "~/image/reg_msg1.gif";
             @__ctrl.AlternateText = "Post Resume";
             @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.ImageButton4_Click);
