@@ -47,7 +47,7 @@ namespace SqlServerStandIn
                 {
                     if ((status & 0x18) != 0)
                     {
-                        Rollback();
+                        EndTransaction(false);
                     }
                     Tokens reply = new Tokens();
                     switch (type)
@@ -72,7 +72,7 @@ namespace SqlServerStandIn
             }
             finally
             {
-                Rollback();
+                EndTransaction(false);
                 db.Dispose();
                 client.Close();
             }
@@ -420,29 +420,24 @@ namespace SqlServerStandIn
             byte[] id = BitConverter.GetBytes(transactionId);
             if (request == 5)
             {
-                Rollback();
+                EndTransaction(false);
                 transaction = db.BeginTransaction();
                 id = BitConverter.GetBytes(++transactionId);
                 reply.EnvChange(8, id, new byte[0]);
             }
             else if (request == 7 || request == 8)
             {
-                if (transaction != null)
-                {
-                    if (request == 7) transaction.Commit(); else transaction.Rollback();
-                    transaction.Dispose();
-                    transaction = null;
-                }
+                EndTransaction(request == 7);
                 reply.EnvChange((byte)(request == 7 ? 9 : 10), new byte[0], id);
             }
             reply.Done(TokenDone, 0, 0, 0);
         }
 
-        private void Rollback()
+        private void EndTransaction(bool commit)
         {
             if (transaction != null)
             {
-                transaction.Rollback();
+                if (commit) transaction.Commit(); else transaction.Rollback();
                 transaction.Dispose();
                 transaction = null;
             }
