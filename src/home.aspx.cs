@@ -50,7 +50,7 @@ public partial class Home : System.Web.UI.Page
             this.timeZones = this.GetDateTime.ShowPossibleTimeZones();
             int value = this.timeZones.IndexOf(TimeZoneInfo.Local);
             TimeSpan span = this.timeZones[value].GetUtcOffset(this.UTC);
-            this.UTC.Add(span);
+            this.UTC = this.UTC.Add(span);
         }
         Session.Remove("USA");
         Session.Remove("India");
@@ -347,7 +347,7 @@ public partial class Home : System.Web.UI.Page
         {
             dscon.Close();
             dscon.Dispose();
-            dscmd.Dispose();
+            dscmd?.Dispose();
         }
     }
 
@@ -378,7 +378,7 @@ public partial class Home : System.Web.UI.Page
           for (int i = 0; i < dsds1.Tables[0].Rows.Count; i++)
           {
               strDBTime = Convert.ToDateTime(dsds1.Tables[0].Rows[i][2]).ToString("MM/dd/yyyy hh:mm tt");
-              if(strDBTime==strPrsentTime)
+              if(Convert.ToDateTime(dsds1.Tables[0].Rows[i][2])<=time)
               {
                   tran = dscon1.BeginTransaction();
                  string str1 = "update Exam_SlotWiseExamDetails set SlotStatus=1 where ExamID=@ExamID and SlotNo like @SlotNo";
@@ -447,7 +447,7 @@ public partial class Home : System.Web.UI.Page
       {
           dscon1.Close();
           dscon1.Dispose();
-          dscmd1.Dispose();
+          dscmd1?.Dispose();
       }
    
   }
@@ -483,7 +483,7 @@ public partial class Home : System.Web.UI.Page
               DLExamStartedFuture.Visible = false;
               Div1.Visible = false;
               TABLE1.Visible = false;
-              TimerControl1.Enabled = false;
+              TimerControl1.Enabled = DLExamStarted.Visible;
           }
           
       }
@@ -496,7 +496,7 @@ public partial class Home : System.Web.UI.Page
       {
           dscon.Close();
           dscon.Dispose();
-          dscmd.Dispose();
+          dscmd?.Dispose();
       }
   }
   
@@ -573,15 +573,16 @@ public partial class Home : System.Web.UI.Page
                 Response.Redirect("http://www.jobportal.example/Job/OnlineExamSystem/JobApply.aspx?ExamID=" + exam_id + "&ComUid=" + com_ID + "&web=" + com_web + "" + "&phone=" + com_phone + "");
             }
         }
-        catch (HttpException ex)
+        catch (Exception ex)
         {
+            Label2.Visible = true;
             Label2.Text = ex.Message.ToString();
         }
         finally
         {
             dscon.Close();
             dscon.Dispose();
-            dscmd.Dispose();
+            dscmd?.Dispose();
         }
     }
 
@@ -606,7 +607,7 @@ public partial class Home : System.Web.UI.Page
         finally
         {
             dscon.Close();
-            dscmd.Dispose();
+            dscmd?.Dispose();
             dscon.Dispose();
         }
         return s;
@@ -814,7 +815,6 @@ public partial class Home : System.Web.UI.Page
                                     param = dscmd3.Parameters.Add("@logintime", SqlDbType.VarChar, 50);
                                     param.Value = strlogintime.ToString();
 
-                                    dscmd3.ExecuteNonQuery();
                                     dsda3 = new SqlDataAdapter();
                                     dsds3 = new DataSet();
                                     dsda3.SelectCommand = dscmd3;
@@ -899,7 +899,7 @@ public partial class Home : System.Web.UI.Page
         {
             dscon.Close();
             dscon.Dispose();
-            dscmd.Dispose();
+            dscmd?.Dispose();
         }
         return s;
     }
@@ -934,12 +934,12 @@ public partial class Home : System.Web.UI.Page
         {
             Label2.Visible = true;
             Label2.Text = ex.Message.ToString();
-            tran.Rollback();
+            tran?.Rollback();
         }
         finally
         {
             dscon.Close();
-            tran.Dispose();
+            tran?.Dispose();
         }
         this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Alert", "alert('****Your exam session is Over****')", true);
     }

@@ -13,7 +13,7 @@ public class PageLoadTests
     }
 
     [Fact]
-    public void HomeListsTheDatabaseAndClosesASlotThatEndsThisMinute()
+    public void HomeListsTheDatabaseAndClosesTheSlotsThatHaveEnded()
     {
         if (DateTime.Now.Second > 50)
         {
@@ -21,6 +21,7 @@ public class PageLoadTests
         }
         string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:00");
         string later = DateTime.Now.AddHours(2).ToString("yyyy-MM-dd HH:mm:00");
+        string earlier = DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:00");
         site.Seed(
             "insert into JobDetails values ('J7','C1','Acme Ltd','3','Pune',1)",
             "insert into tblHotJobs values ('C1','J7',1)",
@@ -29,6 +30,9 @@ public class PageLoadTests
             "insert into Exam_SlotWiseExamDetails values ('EX2','Slot 2 (11:00-12:00)','" + now + "','" + later + "',0)",
             "insert into Exam_SlotDetails values ('EX1','Slot 1','T1')",
             "insert into Exam_SlotTImeDetails values ('T1',3)",
+            "insert into Exam_SlotWiseExamDetails values ('EX4','Slot 4 (7:00-8:00)','" + earlier + "','" + earlier + "',0)",
+            "insert into Exam_SlotDetails values ('EX4','Slot 4','T4')",
+            "insert into Exam_SlotTImeDetails values ('T4',1)",
             "insert into tblSkill values (1,'Java','IT - Hardware')",
             "insert into JobBestPlace values ('Gamma Inc','gamma.example')");
 
@@ -41,7 +45,9 @@ public class PageLoadTests
         Assert.Contains("Gamma Inc", page.Html);
         Assert.False(page.Shows("Label2"));
         Assert.Equal(1L, site.Scalar("select SlotStatus from Exam_SlotWiseExamDetails where ExamID='EX1'"));
+        Assert.Equal(1L, site.Scalar("select SlotStatus from Exam_SlotWiseExamDetails where ExamID='EX4'"));
         Assert.Equal(0L, site.Scalar("select count(*) from Exam_SlotDetails"));
+        Assert.Equal(0L, site.Scalar("select ScheduledExam from Exam_SlotTImeDetails where SlotNo='T4'"));
         Assert.Equal(2L, site.Scalar("select ScheduledExam from Exam_SlotTImeDetails where SlotNo='T1'"));
         Assert.Equal(0L, site.Scalar("select SlotStatus from Exam_SlotWiseExamDetails where ExamID='EX2'"));
     }

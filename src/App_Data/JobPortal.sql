@@ -42,8 +42,7 @@ create procedure sp_exam_login1 @applicationid varchar(50), @password varchar(50
 as
 insert into ExamSession (ApplicationID, LoginTime, QuestionNo, Marks, StopExamStatus)
 select ApplicationID, @logintime, 0, 0, 0 from Exam_CandidateForExam
-where ApplicationID = @applicationid and Password = @password
-and not exists (select ApplicationID from ExamSession where ApplicationID = @applicationid);
+where ApplicationID = @applicationid and Password = @password;
 select ApplicationID, JobID, UserID from Exam_CandidateForExam
 where ApplicationID = @applicationid and Password = @password;
 go
