@@ -356,10 +356,8 @@ public partial class Home : System.Web.UI.Page
       SelectFutureExamID();
 
       string strsql = "";
-      string strPrsentTime, strDBTime, strDate;
+      string strDate;
       DateTime time = System.DateTime.Now;
-      strPrsentTime = time.ToString("MM/dd/yyyy hh:mm tt");
-      strDBTime = "";
       strDate = GlobalConnection.common();
       SqlConnection dscon1 = new SqlConnection(strDate);
       SqlCommand dscmd1 = null;
@@ -377,7 +375,6 @@ public partial class Home : System.Web.UI.Page
           dsda1.Fill(dsds1);
           for (int i = 0; i < dsds1.Tables[0].Rows.Count; i++)
           {
-              strDBTime = Convert.ToDateTime(dsds1.Tables[0].Rows[i][2]).ToString("MM/dd/yyyy hh:mm tt");
               if(Convert.ToDateTime(dsds1.Tables[0].Rows[i][2])<=time)
               {
                   tran = dscon1.BeginTransaction();
