@@ -16,10 +16,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using Microsoft.Web.UI;
     using Microsoft.Web.UI.Controls;
-    using Microsoft.Web.Preview;
-    using Microsoft.Web.Preview.UI;
-    using Microsoft.Web.Preview.UI.Controls;
-    using Microsoft.Web.Preview.UI.Controls.TreeView;
 
     public partial class home_aspx : global::Home, System.Web.IHttpHandler {
         

@@ -1,11 +1,6 @@
 #pragma warning disable 1591
 
 namespace ASP {
-    #line 124 "C:\www\institute\Home.aspx"
-    using Atlas = global::Microsoft.Web.Atlas.UI;
-    
-    #line default
-    #line hidden
     using System;
     using System.Web;
     using System.Web.Caching;

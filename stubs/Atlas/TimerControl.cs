@@ -42,24 +42,3 @@ namespace Microsoft.Web.UI.Controls
         }
     }
 }
-
-namespace Microsoft.Web.Preview
-{
-    internal static class PreviewNamespace
-    {
-    }
-}
-
-namespace Microsoft.Web.Preview.UI.Controls.TreeView
-{
-    internal static class TreeViewNamespace
-    {
-    }
-}
-
-namespace Microsoft.Web.Atlas.UI
-{
-    internal static class AtlasNamespace
-    {
-    }
-}
